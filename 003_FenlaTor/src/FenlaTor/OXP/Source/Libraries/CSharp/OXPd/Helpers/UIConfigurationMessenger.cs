@@ -42,7 +42,7 @@ namespace OXPd.Helpers
 
   		public OXPd.Service.UIConfiguration.BrowserConfiguration GetBrowserConfiguration ()
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -61,7 +61,7 @@ namespace OXPd.Helpers
 
   		public OXPd.Service.UIConfiguration.TopLevelButtonRecord GetTopLevelButtonRecord (string buttonId)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -80,7 +80,7 @@ namespace OXPd.Helpers
 
   		public OXPd.Service.UIConfiguration.TopLevelButtonRecord[] GetTopLevelButtonRecords ()
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -105,7 +105,7 @@ namespace OXPd.Helpers
 
   		public OXPd.Service.UIConfiguration.UIProfile GetUIProfile ()
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -124,7 +124,7 @@ namespace OXPd.Helpers
 
   		public  void  RegisterTopLevelButton (OXPd.Service.UIConfiguration.TopLevelButtonRecord topLevelButtonRecord)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -143,7 +143,7 @@ namespace OXPd.Helpers
 
   		public  void  ReleaseUIContext (string uiContextId)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -161,7 +161,7 @@ namespace OXPd.Helpers
 
   		public string ReserveUIContext (OXPd.Service.UIConfiguration.BrowserTarget browserTarget)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -187,7 +187,7 @@ namespace OXPd.Helpers
         /// <returns>A UI context ID that allows the client to manage the page.</returns>
   		public string ReserveUIContext (string webApplicationUri)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   		    var browserTarget = new BrowserTarget();
   		    var webApplication = new OXPd.Common.WebResource();
@@ -214,7 +214,7 @@ namespace OXPd.Helpers
 
   		public  void  SetBrowserConfiguration (OXPd.Service.UIConfiguration.BrowserConfiguration browserConfiguration)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{
@@ -233,7 +233,7 @@ namespace OXPd.Helpers
 
   		public  void  UnregisterTopLevelButton (string buttonId)
   		{
-  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(randomActiveHost: true);
+  			OXPd.Service.UIConfiguration.IUIConfigurationService proxy = GetProxy(useAdminCredentials: true);
   		
   			try
   			{

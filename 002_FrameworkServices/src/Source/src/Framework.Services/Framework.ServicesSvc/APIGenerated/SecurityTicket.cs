@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Web.Services.Framework.Security.Ticket
+{
+    internal class NamespaceDoc
+    {
+        public NamespaceDoc()
+        {
+        }
+    }
+}
