@@ -35,7 +35,7 @@ namespace com.hp.mobileprint.discoveryservice {
             tag = nextTag(this.GET_RESPONSE);
             nextLength(tag);
             mRequestId = getInt();
-            mErrorStatus = getInt();
+            mErrorStatus = ErrorStatus = getInt();
             mErrorIndex = getInt();
             tag = nextTag(this.SEQUENCE);
             nextLength(tag);
