@@ -20,7 +20,6 @@ namespace WPF_installer.Views {
       if (printer != null) {
         lbModel.Content = "Model: " + printer.Model;
         lbHostname.Content = "Name: " + printer.Hostname;
-        lbDirectPrint.Content = printer.DirectPrint ? "Prints PDF directly" : "Does not print PDF directly";
       }
     }
 
