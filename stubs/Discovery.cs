@@ -159,11 +159,6 @@ namespace StandIn
             return Tlv(tag, new[] { value });
         }
 
-        private static byte[] Tlv(byte tag, byte[] content)
-        {
-            return Tlv(tag, new[] { content });
-        }
-
         // mDNS: for each PTR question for a printer service, the instance <name>.<service> (PTR) with
         // its SRV, TXT and A records; null when the query asks for none of them.
         public static byte[] MDnsResponse(byte[] query, string name, string model, IPAddress address)
