@@ -87,7 +87,6 @@ namespace StandIn
         {
             public Accessory Accessory;
             public bool Open;
-            public bool Reading;
             public readonly Dictionary<HidReportType, HidReport> Reports = new Dictionary<HidReportType, HidReport>();
         }
 
@@ -207,19 +206,17 @@ namespace StandIn
 
         public void HidStartReading(string accessoryContextId, string serverContextId, WebResourceWithTimeout callback)
         {
-            Context(accessoryContextId, true).Reading = true;
+            Context(accessoryContextId, true);
         }
 
         public void HidStopReading(string accessoryContextId)
         {
-            Context(accessoryContextId, true).Reading = false;
+            Context(accessoryContextId, true);
         }
 
         public void HidClose(string accessoryContextId)
         {
-            HidContext context = Context(accessoryContextId, true);
-            context.Open = false;
-            context.Reading = false;
+            Context(accessoryContextId, true).Open = false;
         }
 
         public void ResendOwnedAccessoryEvent(ushort vendorId, ushort productId, string serialNumber)
