@@ -36,6 +36,17 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void OnlyTheDeviceCertificateIsAccepted()
+        {
+            ServiceTicketGetterPutter.PutServiceTicket(endpoint, ResourceUri, "admin", StandInFixture.Password, "<Ticket xmlns=\"urn:ticket\"/>", "en-US", Selectors("cert"), 30);
+
+            // The same self-signed certificate under a name that is not the device's is refused.
+            System.Net.WebException e = Assert.Throws<System.Net.WebException>(() =>
+                System.Net.WebRequest.Create("https://localhost:" + StandIn.StandInPrinter.Port + "/").GetResponse());
+            Assert.Equal(System.Net.WebExceptionStatus.TrustFailure, e.Status);
+        }
+
+        [Fact]
         public void WrongPasswordIsRefused()
         {
             Exception e = Record.Exception(() =>

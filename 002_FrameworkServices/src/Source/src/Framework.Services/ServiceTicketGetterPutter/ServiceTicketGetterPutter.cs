@@ -107,9 +107,12 @@ namespace FutureSmartDeviceServiceTicketGetter
                 if (communicationObject != null)
                 {
                     //
-                    // Close the proxy.
+                    // Close the proxy (abort it when the call has faulted it).
                     //
-                    communicationObject.Close();
+                    if (communicationObject.State == CommunicationState.Faulted)
+                        communicationObject.Abort();
+                    else
+                        communicationObject.Close();
                 }
             }
 
@@ -154,9 +157,12 @@ namespace FutureSmartDeviceServiceTicketGetter
                 if (communicationObject != null)
                 {
                     //
-                    // Close the proxy.
+                    // Close the proxy (abort it when the call has faulted it).
                     //
-                    communicationObject.Close();
+                    if (communicationObject.State == CommunicationState.Faulted)
+                        communicationObject.Abort();
+                    else
+                        communicationObject.Close();
                 }
             }
 
@@ -165,7 +171,7 @@ namespace FutureSmartDeviceServiceTicketGetter
         private static IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource setupCommunicationChannel(string serviceEndpoint, string serviceResourceUri, 
             string role, string rolePassword, int timeOutInSeconds)
         {
-            InvalidHttpsCertificateIgnorer.SetCertificatePolicy();
+            InvalidHttpsCertificateIgnorer.SetCertificatePolicy(serviceEndpoint);
 
             TextMessageEncodingBindingElement textElement = new TextMessageEncodingBindingElement();
             textElement.MessageVersion = MessageVersion.Soap12WSAddressingAugust2004;
@@ -206,6 +212,9 @@ namespace FutureSmartDeviceServiceTicketGetter
 
             IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource channel = cf.CreateChannel(
                 new EndpointAddress(serviceEndpoint));
+
+            // The factory goes with the channel: closing or aborting the channel releases it.
+            ((ICommunicationObject)channel).Closed += delegate { cf.Abort(); };
             
             return channel;
         }

@@ -1,15 +1,38 @@
+using System.Collections.Generic;
 using System.Net;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
 
 namespace FutureSmartDeviceServiceTicketGetter.UtilityClasses
 {
     /// <summary>
-    /// Makes the https calls of this process accept the device's self-signed certificate.
+    /// Makes the https calls of this process to the devices named here accept the device's self-signed
+    /// certificate. The certificates of all other hosts are checked as usual.
     /// </summary>
     public static class InvalidHttpsCertificateIgnorer
     {
-        public static void SetCertificatePolicy()
+        private static readonly List<string> deviceHosts = new List<string>();
+
+        public static void SetCertificatePolicy(string serviceAddress)
         {
-            ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
+            lock (deviceHosts)
+            {
+                string host = new System.Uri(serviceAddress).Host;
+                if (!deviceHosts.Contains(host))
+                {
+                    deviceHosts.Add(host);
+                }
+            }
+            ServicePointManager.ServerCertificateValidationCallback = AcceptDeviceCertificate;
+        }
+
+        private static bool AcceptDeviceCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        {
+            HttpWebRequest request = sender as HttpWebRequest;
+            lock (deviceHosts)
+            {
+                return sslPolicyErrors == SslPolicyErrors.None || (request != null && deviceHosts.Contains(request.Address.Host));
+            }
         }
     }
 }

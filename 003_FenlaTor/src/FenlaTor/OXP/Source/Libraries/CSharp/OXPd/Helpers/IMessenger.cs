@@ -48,19 +48,21 @@ namespace OXPd.Helpers
             {
                 transport.AuthenticationScheme = AuthenticationSchemes.Basic;
             }
+            string address = string.Format("{0}://{1}:{2}/{3}", useHttps ? "https" : "http", hostname, Port, GetServiceName());
             if (useHttps)
             {
-                InvalidHttpsCertificateIgnorer.SetCertificatePolicy();
+                InvalidHttpsCertificateIgnorer.SetCertificatePolicy(address);
             }
-
-            string address = string.Format("{0}://{1}:{2}/{3}", useHttps ? "https" : "http", hostname, Port, GetServiceName());
             ChannelFactory<T> factory = new ChannelFactory<T>(new CustomBinding(textElement, transport), new EndpointAddress(address));
             if (useAdminCredentials)
             {
                 factory.Credentials.UserName.UserName = AdminUserName;
                 factory.Credentials.UserName.Password = adminPassword;
             }
-            return factory.CreateChannel();
+            T channel = factory.CreateChannel();
+            // The factory goes with the channel: closing or aborting the channel releases it.
+            ((ICommunicationObject)channel).Closed += delegate { factory.Abort(); };
+            return channel;
         }
     }
 }
