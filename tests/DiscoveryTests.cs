@@ -45,6 +45,17 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SnmpHeaderIsRead()
+        {
+            byte[] response = Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "stand-in-printer", Discovery.DeviceId("HP LaserJet M607"), Mac, 5);
+            SnmpParser parser = new SnmpParser(new DatagramPacket(response, response.Length));
+
+            Assert.Equal("public", parser.Community);
+            Assert.Equal(1, parser.RequestId);
+            Assert.Equal(1, parser.ErrorIndex);
+        }
+
+        [Fact]
         public void MDnsResponseGivesTheModel()
         {
             byte[] query = new MDnsDiscovery().createQueryPackets()[0].Data;
@@ -52,6 +63,8 @@ namespace Backend.Tests
 
             Assert.Equal("HP OfficeJet Pro 9020", printer.Model);
             Assert.Equal("127.0.0.1", printer.IPAddress);
+            // The echo of the own query is no printer.
+            Assert.Empty(Parse(query, 5353));
         }
     }
 }

@@ -87,9 +87,9 @@ namespace WPF_installer.Views {
               Parameters.PreviousView = new UCPrinterCredentials(mainContentControl, Parameters);
               mainContentControl.Content = new UCError(mainContentControl, Parameters);
             }
-            else if (e is ePrint.PPL.OXPd.Installer.OXPActions.exceptions.OXPException) {
+            else {
               Parameters.WarningMsgs.Clear();
-              string message = ((ePrint.PPL.OXPd.Installer.OXPActions.exceptions.OXPException) e).ErrorMessage;
+              string message = e is ePrint.PPL.OXPd.Installer.OXPActions.exceptions.OXPException ? ((ePrint.PPL.OXPd.Installer.OXPActions.exceptions.OXPException) e).ErrorMessage : e.Message;
               Parameters.WarningMsgs.Add(new WarnMessage("Error", message));
               Parameters.PreviousView = new UCPrinterList(mainContentControl, Parameters);
               mainContentControl.Content = new UCError(mainContentControl, Parameters);

@@ -37,6 +37,7 @@ namespace com.hp.mobileprint.discoveryservice {
             if (mac.Length == 0) {
                 throw new ProtocolViolationException("Could not retrieve Printer's MAC address.");
             }
+            this.macAddress = System.BitConverter.ToString(mac).Replace('-', ':');
             parser.finish();
         }
 

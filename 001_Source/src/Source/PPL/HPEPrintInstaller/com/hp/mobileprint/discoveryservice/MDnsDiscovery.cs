@@ -78,12 +78,21 @@ namespace com.hp.mobileprint.discoveryservice {
             try {
                 var text = Encoding.ASCII.GetString(packet.Data);
                 AgentPrinter agentPrinter = new AgentPrinter();
-                agentPrinter.Hostname = Dns.GetHostEntry(packet.Address.ToString()).HostName;
+                try {
+                    agentPrinter.Hostname = Dns.GetHostEntry(packet.Address.ToString()).HostName;
+                }
+                catch (System.Net.Sockets.SocketException) {
+                    // No reverse DNS record: the printer goes by its address.
+                    agentPrinter.Hostname = packet.Address.ToString();
+                }
                 agentPrinter.IPAddress = packet.Address.ToString().Replace("/", "");
                 agentPrinter.Model = GetModelName(text);
-                Console.WriteLine("Printer found: " + agentPrinter.Model + " - " + agentPrinter.Hostname + " - " + agentPrinter.IPAddress);
+                // Only a printer's answer carries its product name.
+                if (agentPrinter.Model != null) {
+                    Console.WriteLine("Printer found: " + agentPrinter.Model + " - " + agentPrinter.Hostname + " - " + agentPrinter.IPAddress);
 
-                printers.Add(agentPrinter);
+                    printers.Add(agentPrinter);
+                }
             }
             catch (Exception e)
             {

@@ -29,14 +29,14 @@ namespace com.hp.mobileprint.discoveryservice {
             mBufOfs = 0;
             SnmpTag tag = nextTag(this.SEQUENCE);
             nextLength(tag);
-            mVersion = getInt();
-            mCommunity = getString();
+            mVersion = Version = getInt();
+            mCommunity = Community = getString();
             // Parse a get-response PDU header from the ASN.1 stream.
             tag = nextTag(this.GET_RESPONSE);
             nextLength(tag);
-            mRequestId = getInt();
+            mRequestId = RequestId = getInt();
             mErrorStatus = ErrorStatus = getInt();
-            mErrorIndex = getInt();
+            mErrorIndex = ErrorIndex = getInt();
             tag = nextTag(this.SEQUENCE);
             nextLength(tag);
         }
@@ -120,7 +120,7 @@ namespace com.hp.mobileprint.discoveryservice {
         }
 
         private SnmpTag nextTag(SnmpTag expected) {
-            if (mBufOfs > mBufLen) {
+            if (mBufOfs >= mBufLen) {
                 throw new ProtocolViolationException("Insufficient data for SnmpTag");
             }
             int id = mBuffer[mBufOfs++];

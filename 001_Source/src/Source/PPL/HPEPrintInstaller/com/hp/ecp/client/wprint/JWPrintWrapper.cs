@@ -83,12 +83,16 @@ namespace com.hp.ecp.client.wprint {
         public virtual Dictionary<string, AgentPrinter> PrinterList {
             get {
                 printers = new Dictionary<string, AgentPrinter>();
+                DatagramSocket socket = null;
                 try {
-                    DatagramSocket socket = multiProtocolDiscovery.createSocket();
+                    socket = multiProtocolDiscovery.createSocket();
                     sendQueryPacket(socket);
                     receiveResponsePackets(socket, multiProtocolDiscovery);
                 }
                 catch (Exception e) {
+                }
+                finally {
+                    multiProtocolDiscovery.releaseSocket(socket);
                 }
                 return printers;
             }
