@@ -11,17 +11,14 @@ namespace FutureSmartDeviceServiceTicketGetter.UtilityClasses
     /// </summary>
     public static class InvalidHttpsCertificateIgnorer
     {
-        private static readonly List<string> deviceHosts = new List<string>();
+        private static readonly HashSet<string> deviceHosts = new HashSet<string>();
 
         public static void SetCertificatePolicy(string serviceAddress)
         {
+            string host = new System.Uri(serviceAddress).Host;
             lock (deviceHosts)
             {
-                string host = new System.Uri(serviceAddress).Host;
-                if (!deviceHosts.Contains(host))
-                {
-                    deviceHosts.Add(host);
-                }
+                deviceHosts.Add(host);
             }
             ServicePointManager.ServerCertificateValidationCallback = AcceptDeviceCertificate;
         }
