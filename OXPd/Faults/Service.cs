@@ -22,3 +22,9 @@ namespace OXPd.Faults {
         InvalidUIContextId,
     }
 }
+namespace OXPd.Faults {
+    internal class NamespaceDoc {
+        public NamespaceDoc() {
+        }
+    }
+}

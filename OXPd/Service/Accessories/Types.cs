@@ -266,3 +266,35 @@ namespace OXPd.Service.Accessories {
         }
     }
 }
+namespace OXPd.Service.Accessories {
+    internal class NamespaceDoc {
+        public NamespaceDoc() {
+        }
+    }
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContract(WrapperName = "GetSharedAccessoryRecords", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
+    public class GetSharedAccessoryRecordsRequest {
+
+        public GetSharedAccessoryRecordsRequest() {
+        }
+    }
+}
+namespace OXPd.Service.Accessories {
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ServiceModel.MessageContract(WrapperName = "GetOwnedAccessoryRecords", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
+    [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
+    public class GetOwnedAccessoryRecordsRequest {
+        public GetOwnedAccessoryRecordsRequest() {
+        }
+    }
+}
+namespace OXPd.Service.Accessories {
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ServiceModel.MessageContract(WrapperName = "EnumerateAccessories", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
+    [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
+    public class EnumerateAccessoriesRequest {
+        public EnumerateAccessoriesRequest() {
+        }
+    }
+}

@@ -141,3 +141,9 @@ namespace OXPd.Service.Scan {
         Xps,
     }
 }
+namespace OXPd.Service.Scan {
+    internal class NamespaceDoc {
+        public NamespaceDoc() {
+        }
+    }
+}
