@@ -22,7 +22,7 @@ namespace com.hp.mobileprint.discoveryservice {
                 throw new ProtocolViolationException("SNMP error: " + errorStatus);
             }
             // Assume that these are in the expected order.
-            OID hrDeviceDescr = parser.getOID();
+            OID sysNameOid = parser.getOID();
             this.sysName = parser.getString();
             if (this.sysName.Length == 0) {
                 throw new ProtocolViolationException("sysName is empty");
@@ -61,7 +61,7 @@ namespace com.hp.mobileprint.discoveryservice {
                 message.Add(0x30); message.Add(0x49); // pkt size - 2
                 List < byte > version = new List < byte > () { 0x02, 0x01, 0x00 };
                 List < byte > community = new List < byte > () { 0x04, 0x06, 0x70, 0x75, 0x62, 0x6c, 0x69, 0x63 };
-                List < byte > getResponse = new List < byte > () { 0xa0, 0x3c };
+                List < byte > getRequest = new List < byte > () { 0xa0, 0x3c };
                 List < byte > reqId = new List < byte > () { 0x02, 0x01, 0x01 };
                 List < byte > errorStatus = new List < byte > () { 0x02, 0x01, 0x00 };
                 List < byte > errorIndex = new List < byte > () { 0x02, 0x01, 0x00 };
@@ -71,7 +71,7 @@ namespace com.hp.mobileprint.discoveryservice {
                 List < byte > varBind3 = new List < byte > () { 0x30, 0x0e, 0x06, 0x0a, 0x2b, 0x06, 0x01, 0x02, 0x01, 0x02, 0x02, 0x01, 0x06, 0x02, 0x05, 0x00 }; // ifPhysAddress
                 return message.Concat(version)
                     .Concat(community)
-                    .Concat(getResponse)
+                    .Concat(getRequest)
                     .Concat(reqId)
                     .Concat(errorStatus)
                     .Concat(errorIndex)

@@ -54,9 +54,9 @@ namespace com.hp.mobileprint.discoveryservice {
             //"\x8" "_printer" "\x4" "_tcp" "\x5" "local"
             List<byte> mdnsDescription = new List<byte>() { 0x08, 0x5f, 0x70, 0x72, 0x69, 0x6e, 0x74, 0x65, 0x72, 0x04, 0x5f, 0x74, 0x63, 0x70, 0x05, 0x6c, 0x6f, 0x63, 0x61, 0x6c, 0x00 };
 
-            List<byte> Typeppp = new List<byte>() { 0x00, 0x0c };//DNS Type  12 PTR, Domain name pointer
+            List<byte> TypePtr = new List<byte>() { 0x00, 0x0c };//DNS Type  12 PTR, Domain name pointer
             List<byte> Class = new List<byte>() { 0x00, 0x01 };
-            List<byte> packet = mdnsPacket.Concat(rest).Concat(mdnsName).Concat(mdnsProtocol).Concat(mdnsLocal).Concat(Typeppp).Concat(Class).Concat(mdnsPdl).Concat(Typeppp).Concat(Class).Concat(mdnsDescription).Concat(Typeppp).Concat(Class).ToList();
+            List<byte> packet = mdnsPacket.Concat(rest).Concat(mdnsName).Concat(mdnsProtocol).Concat(mdnsLocal).Concat(TypePtr).Concat(Class).Concat(mdnsPdl).Concat(TypePtr).Concat(Class).Concat(mdnsDescription).Concat(TypePtr).Concat(Class).ToList();
             return new DatagramPacket[] { new DatagramPacket(packet.ToArray(), packet.Count, mdnsAddress, MDNS_PORT) };
         }
 

@@ -72,10 +72,10 @@ namespace com.hp.mobileprint.discoveryservice {
         }
 
         private static Dictionary<string, string> parseDeviceInfo(string deviceInfo) {
-            string[] mdnsNames = deviceInfo.Split(';');
+            string[] fields = deviceInfo.Split(';');
             Dictionary<string, string> dict = new Dictionary<string, string>();
-            foreach (string mdnsName in mdnsNames) {
-                string[] items = mdnsName.Split(':');
+            foreach (string field in fields) {
+                string[] items = field.Split(':');
                 if (items.Length == 2) {
                     dict.Add(items[0], items[1]);
                 }
