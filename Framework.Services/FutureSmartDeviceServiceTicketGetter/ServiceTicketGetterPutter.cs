@@ -178,15 +178,8 @@ namespace FutureSmartDeviceServiceTicketGetter
 
             HttpTransportBindingElement httpTransport = new HttpTransportBindingElement();
             HttpsTransportBindingElement httpsTransport = new HttpsTransportBindingElement();
-            bool isHttps = true;
+            bool isHttps = serviceEndpoint.IndexOf("https:") >= 0;
 
-            bool isHttpService = (serviceEndpoint.IndexOf("https:") < 0);
-            if (isHttpService == true)
-                isHttps = false;
-
-           ResourceURI APIUri = new ResourceURI();
-           APIUri.Value = serviceResourceUri;
-            
             Binding bind;
             if (isHttps)
             {
@@ -201,8 +194,7 @@ namespace FutureSmartDeviceServiceTicketGetter
                 httpTransport.MaxReceivedMessageSize *= 100;
             }
 
-            long timeOutTicks = (long)timeOutInSeconds * 10000000;
-            bind.SendTimeout = TimeSpan.FromTicks(timeOutTicks);
+            bind.SendTimeout = TimeSpan.FromTicks(timeOutInSeconds * TimeSpan.TicksPerSecond);
 
             // CHANNEL CREATION
             ChannelFactory<IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource> cf = new ChannelFactory<IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource>(bind);

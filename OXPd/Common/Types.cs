@@ -95,7 +95,7 @@ namespace OXPd.Common {
 
         public override string ToString() {
             System.Text.StringBuilder builder = new System.Text.StringBuilder("[");
-            builder.Append("binding=" + ((object)this.binding).ToString());
+            builder.Append("binding=" + this.binding.ToString());
             builder.Append(",connectionTimeout=" + this.connectionTimeout.ToString());
             builder.Append(",networkCreditials=");
             builder.Append(this.networkCredentials == null ? "null" : this.networkCredentials.ToString());
@@ -201,7 +201,7 @@ namespace OXPd.Common {
 
         public override string ToString() {
             System.Text.StringBuilder builder = new System.Text.StringBuilder("[");
-            builder.Append("binding=" + ((object)this.binding).ToString());
+            builder.Append("binding=" + this.binding.ToString());
             builder.Append(",connectionTimeout=" + this.connectionTimeout.ToString());
             builder.Append(",maxConsecutiveRetries=" + this.maxConsecutiveRetries.ToString());
             builder.Append(",networkCreditials=");

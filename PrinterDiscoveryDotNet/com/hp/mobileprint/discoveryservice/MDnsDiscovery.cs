@@ -31,7 +31,6 @@ namespace com.hp.mobileprint.discoveryservice {
         }
 
         public virtual DatagramPacket[] createQueryPackets() {
-            List<DatagramPacket> datagramPackets = new List<DatagramPacket>();
             System.Net.IPAddress mdnsAddress = System.Net.IPAddress.Parse(MDNS_GROUP_ADDRESS);
 
             List<byte> mdnsPacket = new List<byte>();

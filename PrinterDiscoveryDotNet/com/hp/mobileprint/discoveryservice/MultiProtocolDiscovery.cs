@@ -47,9 +47,7 @@ namespace com.hp.mobileprint.discoveryservice {
                     packets.Add(packet);
                 }
             }
-            DatagramPacket[] nativePackets = new DatagramPacket[packets.Count];
-            packets.CopyTo(nativePackets);
-            return nativePackets;
+            return packets.ToArray();
         }
 
 

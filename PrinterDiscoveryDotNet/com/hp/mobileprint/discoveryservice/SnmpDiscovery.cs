@@ -66,7 +66,7 @@ namespace com.hp.mobileprint.discoveryservice {
                     return new AgentPrinter[] { agentPrinter };
                 }
             }
-            catch (Exception e) {
+            catch (Exception) {
             }
             return new AgentPrinter[0];
         }

@@ -51,7 +51,7 @@ namespace com.hp.ecp.client.wprint {
                     processIncomingPacket(packet, protocol);
                     packet.Length = BUFFER_LENGTH;
                 }
-                catch (Exception e) {
+                catch (Exception) {
                     //Timeout reached.
                     timeout = true;
                 }
@@ -89,7 +89,7 @@ namespace com.hp.ecp.client.wprint {
                     sendQueryPacket(socket);
                     receiveResponsePackets(socket, multiProtocolDiscovery);
                 }
-                catch (Exception e) {
+                catch (Exception) {
                 }
                 finally {
                     multiProtocolDiscovery.releaseSocket(socket);
