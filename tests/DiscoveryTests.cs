@@ -21,7 +21,7 @@ namespace Backend.Tests
         [Fact]
         public void SnmpResponseGivesOnePrinter()
         {
-            AgentPrinter printer = Assert.Single(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "stand-in-printer", Discovery.DeviceId("HP LaserJet M607"), Mac), 161));
+            AgentPrinter printer = Assert.Single(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "stand-in-printer", Discovery.DeviceId("HP LaserJet M607"), Mac), DeviceStatus.SNMP_PORT));
 
             Assert.Equal("HP LaserJet M607", printer.Model);
             Assert.Equal("stand-in-printer", printer.Hostname);
@@ -32,16 +32,16 @@ namespace Backend.Tests
         [Fact]
         public void SnmpRulesDirectPrintModelAndPort()
         {
-            Assert.False(Assert.Single(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", "MFG:HP;MDL:HP Color 5;CMD:PCL,PJL;", Mac), 161)).DirectPrint);
-            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", "MFG:HP;CMD:PCL,PDF;", Mac), 161));
-            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", Discovery.DeviceId("HP"), new byte[0]), 161));
+            Assert.False(Assert.Single(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", "MFG:HP;MDL:HP Color 5;CMD:PCL,PJL;", Mac), DeviceStatus.SNMP_PORT)).DirectPrint);
+            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", "MFG:HP;CMD:PCL,PDF;", Mac), DeviceStatus.SNMP_PORT));
+            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", Discovery.DeviceId("HP"), new byte[0]), DeviceStatus.SNMP_PORT));
             Assert.Null(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "p", Discovery.DeviceId("HP"), Mac), 162));
         }
 
         [Fact]
         public void SnmpErrorStatusGivesNoPrinter()
         {
-            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "stand-in-printer", Discovery.DeviceId("HP LaserJet M607"), Mac, 5), 161));
+            Assert.Empty(Parse(Discovery.SnmpResponse(DeviceStatus.SNMP_PKT, "stand-in-printer", Discovery.DeviceId("HP LaserJet M607"), Mac, 5), DeviceStatus.SNMP_PORT));
         }
 
         [Fact]
@@ -59,12 +59,12 @@ namespace Backend.Tests
         public void MDnsResponseGivesTheModel()
         {
             byte[] query = new MDnsDiscovery().createQueryPackets()[0].Data;
-            AgentPrinter printer = Assert.Single(Parse(Discovery.MDnsResponse(query, "stand-in-printer", "HP OfficeJet Pro 9020", IPAddress.Loopback), 5353));
+            AgentPrinter printer = Assert.Single(Parse(Discovery.MDnsResponse(query, "stand-in-printer", "HP OfficeJet Pro 9020", IPAddress.Loopback), MDnsDiscovery.MDNS_PORT));
 
             Assert.Equal("HP OfficeJet Pro 9020", printer.Model);
             Assert.Equal("127.0.0.1", printer.IPAddress);
             // The echo of the own query is no printer.
-            Assert.Empty(Parse(query, 5353));
+            Assert.Empty(Parse(query, MDnsDiscovery.MDNS_PORT));
         }
     }
 }

@@ -85,7 +85,7 @@ namespace com.hp.mobileprint.discoveryservice {
 
         public virtual int Port {
             get {
-                return 5353;
+                return MDnsDiscovery.MDNS_PORT;
             }
         }
     }

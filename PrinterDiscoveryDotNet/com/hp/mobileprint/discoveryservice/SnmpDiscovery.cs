@@ -43,7 +43,7 @@ namespace com.hp.mobileprint.discoveryservice {
 
         public virtual int Port {
             get {
-                return 161;
+                return DeviceStatus.SNMP_PORT;
             }
         }
 
