@@ -3,8 +3,7 @@ namespace OXPd.Common {
         public NamespaceDoc() {
         }
     }
-}
-namespace OXPd.Common {
+
     [System.Xml.Serialization.XmlInclude(typeof(WebResourceWithTimeoutAndRetry))]
     [System.CodeDom.Compiler.GeneratedCode("svcutil", "3.0.4506.2152")]
     [System.ComponentModel.DesignerCategory("code")]
@@ -59,8 +58,7 @@ namespace OXPd.Common {
         public WebResource() {
         }
     }
-}
-namespace OXPd.Common {
+
     [System.CodeDom.Compiler.GeneratedCode("svcutil", "3.0.4506.2152")]
     [System.Serializable]
     [System.Xml.Serialization.XmlInclude(typeof(WebResourceWithTimeoutAndRetry))]
@@ -108,8 +106,7 @@ namespace OXPd.Common {
         public WebResourceWithTimeout() {
         }
     }
-}
-namespace OXPd.Common {
+
     [System.ComponentModel.DesignerCategory("code")]
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("svcutil", "3.0.4506.2152")]
@@ -166,8 +163,7 @@ namespace OXPd.Common {
         public NetworkCredentials() {
         }
     }
-}
-namespace OXPd.Common {
+
     [System.CodeDom.Compiler.GeneratedCode("svcutil", "3.0.4506.2152")]
     [System.Serializable]
     [System.ComponentModel.DesignerCategory("code")]
@@ -216,8 +212,7 @@ namespace OXPd.Common {
         public WebResourceWithTimeoutAndRetry() {
         }
     }
-}
-namespace OXPd.Common {
+
     [System.CodeDom.Compiler.GeneratedCode("svcutil", "3.0.4506.2152")]
     [System.Xml.Serialization.XmlType(Namespace = "http://www.hp.com/schemas/imaging/OXPd/common/2010/04/14")]
     [System.Diagnostics.DebuggerStepThrough]

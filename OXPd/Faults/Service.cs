@@ -21,8 +21,7 @@ namespace OXPd.Faults {
         
         InvalidUIContextId,
     }
-}
-namespace OXPd.Faults {
+
     internal class NamespaceDoc {
         public NamespaceDoc() {
         }

@@ -265,12 +265,12 @@ namespace OXPd.Service.Accessories {
             this.EnumerateAccessoriesResult = EnumerateAccessoriesResult;
         }
     }
-}
-namespace OXPd.Service.Accessories {
+
     internal class NamespaceDoc {
         public NamespaceDoc() {
         }
     }
+
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.MessageContract(WrapperName = "GetSharedAccessoryRecords", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
@@ -279,8 +279,7 @@ namespace OXPd.Service.Accessories {
         public GetSharedAccessoryRecordsRequest() {
         }
     }
-}
-namespace OXPd.Service.Accessories {
+
     [System.Diagnostics.DebuggerStepThrough]
     [System.ServiceModel.MessageContract(WrapperName = "GetOwnedAccessoryRecords", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
@@ -288,8 +287,7 @@ namespace OXPd.Service.Accessories {
         public GetOwnedAccessoryRecordsRequest() {
         }
     }
-}
-namespace OXPd.Service.Accessories {
+
     [System.Diagnostics.DebuggerStepThrough]
     [System.ServiceModel.MessageContract(WrapperName = "EnumerateAccessories", WrapperNamespace = "http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped = true)]
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]

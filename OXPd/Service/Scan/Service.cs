@@ -140,8 +140,7 @@ namespace OXPd.Service.Scan {
         Tiff,
         Xps,
     }
-}
-namespace OXPd.Service.Scan {
+
     internal class NamespaceDoc {
         public NamespaceDoc() {
         }
